@@ -67,4 +67,8 @@ public partial struct Frame
 		[Token(Token = "0x4000046")]
 		public Frame.LinkScope Scope;
 	}
+
+	public struct Key
+	{
+	}
 }

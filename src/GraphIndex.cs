@@ -201,4 +201,36 @@ public partial struct GraphIndex
 		[Token(Token = "0x4000016")]
 		public int Value;
 	}
+
+	public struct NameKey
+	{
+	}
+
+	public struct Token2
+	{
+	}
+
+	public struct Label
+	{
+	}
+
+	public struct Path
+	{
+	}
+
+	public struct Rule
+	{
+	}
+
+	public struct Term
+	{
+	}
+
+	public struct Edge
+	{
+	}
+
+	public struct Reference
+	{
+	}
 }

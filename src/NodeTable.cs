@@ -38,4 +38,8 @@ public partial struct NodeTable
 	{
 		return default(NodeTable);
 	}
+
+	public struct Id
+	{
+	}
 }
