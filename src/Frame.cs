@@ -15,12 +15,14 @@ public partial struct Frame
 	public LookupMap<Frame.Key, Frame.Link> EntryMap;
 
 	/// <summary>
-	/// The body is empty, so neither argument is stored.
+	/// Stores both arguments in the fields of the same names.
 	/// </summary>
 	[Address(RVA = "0x26434A0", Offset = "0x26422A0", VA = "0x1826434A0")]
 	[Token(Token = "0x6000012")]
 	private Frame(in ItemList<Frame.Key> entries, in LookupMap<Frame.Key, Frame.Link> entryMap)
 	{
+		Entries = entries;
+		EntryMap = entryMap;
 	}
 
 	/// <summary>

@@ -10,6 +10,7 @@ public static class FrameExtensions
 	[Address(RVA = "0x6FDAEA0", Offset = "0x6FD9CA0", VA = "0x186FDAEA0")]
 	public static void ClearLink(this ref Frame.Link link)
 	{
+		link = default(Frame.Link);
 	}
 
 	/// <summary>
@@ -19,5 +20,6 @@ public static class FrameExtensions
 	[Token(Token = "0x6000015")]
 	public static void ClearFrame(this ref Frame frame)
 	{
+		frame = Frame.Empty();
 	}
 }

@@ -65,13 +65,26 @@ public partial struct GraphIndex
 	internal LookupMap<GraphIndex.Edge, GraphIndex.Handle> EdgeMap;
 
 	/// <summary>
-	/// The constructor body is empty, so none of the passed lists or maps are stored; fields stay
-	/// at their defaults.
+	/// Stores each passed list and map in the field of the same name.
 	/// </summary>
 	[Address(RVA = "0x6FDABC0", Offset = "0x6FD99C0", VA = "0x186FDABC0")]
 	[Token(Token = "0x6000001")]
 	private GraphIndex(in ItemList<GraphIndex.NameKey> names, in LookupMap<GraphIndex.NameKey, GraphIndex.Binding> nameMap, in ItemList<GraphIndex.Token2> tokens, in LookupMap<GraphIndex.Token2, GraphIndex.Ordinal> tokenMap, in ItemList<GraphIndex.Label> labels, in LookupMap<GraphIndex.Label, GraphIndex.FlaggedValue> labelMap, in ItemList<GraphIndex.Path> paths, in LookupMap<GraphIndex.Path, GraphIndex.Region> pathMap, in ItemList<GraphIndex.Rule> rules, in LookupMap<GraphIndex.Rule, GraphIndex.Cursor> ruleMap, in ItemList<GraphIndex.Term> terms, in LookupMap<GraphIndex.Term, GraphIndex.Tag> termMap, in ItemList<GraphIndex.Edge> edges, in LookupMap<GraphIndex.Edge, GraphIndex.Handle> edgeMap)
 	{
+		Names = names;
+		NameMap = nameMap;
+		Tokens = tokens;
+		TokenMap = tokenMap;
+		Labels = labels;
+		LabelMap = labelMap;
+		Paths = paths;
+		PathMap = pathMap;
+		Rules = rules;
+		RuleMap = ruleMap;
+		Terms = terms;
+		TermMap = termMap;
+		Edges = edges;
+		EdgeMap = edgeMap;
 	}
 
 	/// <summary>

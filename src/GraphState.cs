@@ -52,11 +52,20 @@ public struct GraphState<TMInput, TMOutput, TMNode, TMGraph>
 	internal Holder<ValueTuple<Boxed<Chain<Symbol>>, Boxed<Chain<Chain<Symbol>>>>> Closures;
 
 	/// <summary>
-	/// The body is empty and stores none of its arguments.
+	/// Stores each argument in the field of the same name.
 	/// </summary>
 	[Token(Token = "0x6000004")]
 	private GraphState(in Holder<byte> flags, in Frame frame, in GraphIndex index, in NodeTable table, in LookupMap<TMOutput, Set<OperandSet>> outputs, in Holder<Boxed<TMOutput>> inputs, in LookupMap<TMInput, Set<Boxed<Chain<Symbol>>>> transitions, [AttributeAttribute(Name = "TupleElementNamesAttribute", RVA = "0xC65D0", Offset = "0xC59D0")] in Holder<ValueTuple<Boxed<GraphIndex.NameKey>, Boxed<Chain<Group<Payload>>>>> mappings, [AttributeAttribute(Name = "TupleElementNamesAttribute", RVA = "0xC6670", Offset = "0xC5A70")] in Holder<ValueTuple<Boxed<Chain<Symbol>>, Boxed<Chain<Chain<Symbol>>>>> closures)
 	{
+		Flags = flags;
+		Frame = frame;
+		Index = index;
+		Table = table;
+		Outputs = outputs;
+		Inputs = inputs;
+		Transitions = transitions;
+		Mappings = mappings;
+		Closures = closures;
 	}
 
 	/// <summary>

@@ -13,5 +13,6 @@ public static class IndexExtensions
 	[Address(RVA = "0x6FDB600", Offset = "0x6FDA400", VA = "0x186FDB600")]
 	public static void ClearIndex(this ref GraphIndex index)
 	{
+		index = GraphIndex.Empty();
 	}
 }

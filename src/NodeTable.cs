@@ -27,6 +27,9 @@ public partial struct NodeTable
 	[Token(Token = "0x6000007")]
 	private NodeTable(in ItemList<NodeTable.Id> head, in LookupMap<NodeTable.Id, object> links, Dictionary<object, Boxed<NodeTable.Id>> lookup)
 	{
+		Head = head;
+		Links = links;
+		Lookup = lookup;
 	}
 
 	/// <summary>

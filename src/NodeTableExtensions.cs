@@ -10,6 +10,7 @@ public static class NodeTableExtensions
 	[Address(RVA = "0x6FDA720", Offset = "0x6FD9520", VA = "0x186FDA720")]
 	public static void ClearNodeTable(this ref NodeTable table)
 	{
+		table = NodeTable.Empty();
 	}
 
 	/// <summary>

@@ -12,5 +12,6 @@ public static class StateExtensions
 	[Token(Token = "0x6000006")]
 	public static void ClearState<TMInput, TMOutput, TMNode, TMGraph>(this ref GraphState<TMInput, TMOutput, TMNode, TMGraph> state)
 	{
+		state = GraphState<TMInput, TMOutput, TMNode, TMGraph>.Empty();
 	}
 }
