@@ -14,12 +14,17 @@ public static class NodeTableExtensions
 	}
 
 	/// <summary>
-	/// Looks up the id held for a node object; this body always returns the default id.
+	/// Looks up the id held for a node object; a node not held, or a table with no Lookup, gives the
+	/// default id.
 	/// </summary>
 	[Token(Token = "0x600000A")]
 	[Address(RVA = "0x6FDA760", Offset = "0x6FD9560", VA = "0x186FDA760")]
 	public static Boxed<NodeTable.Id> FindNode(this ref NodeTable table, object node)
 	{
+		if (table.Lookup != null && table.Lookup.TryGetValue(node, out Boxed<NodeTable.Id> id))
+		{
+			return id;
+		}
 		return default(Boxed<NodeTable.Id>);
 	}
 }
