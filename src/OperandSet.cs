@@ -45,28 +45,28 @@ public readonly struct OperandSet
 		[Token(Token = "0x600000B")]
 		public static bool AreEqual(in OperandSet.OperandRef left, in OperandSet.OperandRef right)
 		{
-			return default(bool);
+			return left.Bytes.Span.SequenceEqual(right.Bytes.Span) && object.Equals(left.Layout, right.Layout);
 		}
 
 		[Address(RVA = "0x6FDB160", Offset = "0x6FD9F60", VA = "0x186FDB160", Slot = "4")]
 		[Token(Token = "0x600000C")]
 		public bool Equals(OperandSet.OperandRef other)
 		{
-			return default(bool);
+			return AreEqual(in this, in other);
 		}
 
 		[Address(RVA = "0x6FDB160", Offset = "0x6FD9F60", VA = "0x186FDB160")]
 		[Token(Token = "0x600000D")]
 		public bool IsSameAs(in OperandSet.OperandRef other)
 		{
-			return default(bool);
+			return AreEqual(in this, in other);
 		}
 
 		[Token(Token = "0x600000E")]
 		[Address(RVA = "0x6FDB1D0", Offset = "0x6FD9FD0", VA = "0x186FDB1D0", Slot = "0")]
 		public override bool Equals(object obj)
 		{
-			return default(bool);
+			return obj is OperandSet.OperandRef other && AreEqual(in this, in other);
 		}
 
 		/// <summary>
@@ -76,21 +76,24 @@ public readonly struct OperandSet
 		[Token(Token = "0x600000F")]
 		public override int GetHashCode()
 		{
-			return 0;
+			HashCode hash = default(HashCode);
+			hash.AddBytes(Bytes.Span);
+			hash.Add(Layout);
+			return hash.ToHashCode();
 		}
 
 		[Token(Token = "0x6000010")]
 		[Address(RVA = "0x6FDB310", Offset = "0x6FDA110", VA = "0x186FDB310", Slot = "3")]
 		public override string ToString()
 		{
-			return null;
+			return Convert.ToHexString(Bytes.Span) + " " + Layout;
 		}
 
 		[Address(RVA = "0x6FDB160", Offset = "0x6FD9F60", VA = "0x186FDB160", Slot = "5")]
 		[Token(Token = "0x6000011")]
 		private bool IsEqualTo(in OperandSet.OperandRef other)
 		{
-			return default(bool);
+			return AreEqual(in this, in other);
 		}
 	}
 
