@@ -18,11 +18,11 @@ public partial struct GraphIndex
 
 	[Token(Token = "0x4000003")]
 	[FieldOffset(Offset = "0x20")]
-	internal ItemList<GraphIndex.Token2> Tokens;
+	internal ItemList<GraphIndex.TokenKey> Tokens;
 
 	[FieldOffset(Offset = "0x30")]
 	[Token(Token = "0x4000004")]
-	internal LookupMap<GraphIndex.Token2, GraphIndex.Ordinal> TokenMap;
+	internal LookupMap<GraphIndex.TokenKey, GraphIndex.Ordinal> TokenMap;
 
 	[Token(Token = "0x4000005")]
 	[FieldOffset(Offset = "0x40")]
@@ -69,7 +69,7 @@ public partial struct GraphIndex
 	/// </summary>
 	[Address(RVA = "0x6FDABC0", Offset = "0x6FD99C0", VA = "0x186FDABC0")]
 	[Token(Token = "0x6000001")]
-	private GraphIndex(in ItemList<GraphIndex.NameKey> names, in LookupMap<GraphIndex.NameKey, GraphIndex.Binding> nameMap, in ItemList<GraphIndex.Token2> tokens, in LookupMap<GraphIndex.Token2, GraphIndex.Ordinal> tokenMap, in ItemList<GraphIndex.Label> labels, in LookupMap<GraphIndex.Label, GraphIndex.FlaggedValue> labelMap, in ItemList<GraphIndex.Path> paths, in LookupMap<GraphIndex.Path, GraphIndex.Region> pathMap, in ItemList<GraphIndex.Rule> rules, in LookupMap<GraphIndex.Rule, GraphIndex.Cursor> ruleMap, in ItemList<GraphIndex.Term> terms, in LookupMap<GraphIndex.Term, GraphIndex.Tag> termMap, in ItemList<GraphIndex.Edge> edges, in LookupMap<GraphIndex.Edge, GraphIndex.Handle> edgeMap)
+	private GraphIndex(in ItemList<GraphIndex.NameKey> names, in LookupMap<GraphIndex.NameKey, GraphIndex.Binding> nameMap, in ItemList<GraphIndex.TokenKey> tokens, in LookupMap<GraphIndex.TokenKey, GraphIndex.Ordinal> tokenMap, in ItemList<GraphIndex.Label> labels, in LookupMap<GraphIndex.Label, GraphIndex.FlaggedValue> labelMap, in ItemList<GraphIndex.Path> paths, in LookupMap<GraphIndex.Path, GraphIndex.Region> pathMap, in ItemList<GraphIndex.Rule> rules, in LookupMap<GraphIndex.Rule, GraphIndex.Cursor> ruleMap, in ItemList<GraphIndex.Term> terms, in LookupMap<GraphIndex.Term, GraphIndex.Tag> termMap, in ItemList<GraphIndex.Edge> edges, in LookupMap<GraphIndex.Edge, GraphIndex.Handle> edgeMap)
 	{
 		Names = names;
 		NameMap = nameMap;
@@ -219,7 +219,7 @@ public partial struct GraphIndex
 	{
 	}
 
-	public struct Token2
+	public struct TokenKey
 	{
 	}
 
