@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// Runs each job of the library once and prints what came back.
+/// Runs each call of the library once and prints what came back.
 /// </summary>
 public static class Example
 {
